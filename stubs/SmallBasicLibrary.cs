@@ -27,7 +27,7 @@ namespace Microsoft.SmallBasic.Library {
             while (true) {
                 var line = Console.ReadLine();
                 if (line == null) Environment.Exit(0);
-                if (Primitive.IsNumber(line.Trim(), out var number)) return number;
+                if (Primitive.IsNumber(line, out var number)) return number;
             }
         }
         public static void PauseIfVisible() {
