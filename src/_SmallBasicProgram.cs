@@ -5,7 +5,7 @@ internal sealed class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         // GetRandomNumber(10) yields a whole number from 1 to 10, matching the range promised in
         // the prompt.
-        secretNumber = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)10d);
+        secretNumber = Microsoft.SmallBasic.Library.Math.GetRandomNumber(10);
         Microsoft.SmallBasic.Library.TextWindow.Write((Microsoft.SmallBasic.Library.Primitive)"Я задумал число от 1 до 10. Угадай его! ");
         guess = Microsoft.SmallBasic.Library.TextWindow.ReadNumber();
         while (true) {
